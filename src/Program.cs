@@ -1,0 +1,13 @@
+using System;
+
+namespace PrineNia
+{
+    class Program
+    {
+        static void Main()
+        {
+            Console.WriteLine(SystemInfo.MySystem());
+            Console.WriteLine(SystemInfo.DetectSys());
+        }
+    }
+}
