@@ -12,7 +12,7 @@ namespace PrineNia
         {
             SelectQuery SQuery = new SelectQuery("Win32_OperatingSystem");
             ManagementObjectSearcher searcher = new ManagementObjectSearcher(SQuery);
-            ManagementObjectCollection moc = searcher.Get();
+            using ManagementObjectCollection moc = searcher.Get();
             string mySystem = "";
             // When several instances come back, the last one wins; with none, the empty string is
             // returned.
@@ -29,7 +29,7 @@ namespace PrineNia
             ManagementScope mgmtscope = new ManagementScope(@"\\localhost",connoptions);
             ObjectQuery query = new ObjectQuery("select AddressWidth from Win32_Processor");
             ManagementObjectSearcher mosProcessorInfo = new ManagementObjectSearcher(mgmtscope, query);
-            ManagementObjectCollection moc = mosProcessorInfo.Get();
+            using ManagementObjectCollection moc = mosProcessorInfo.Get();
             // Stays null when no processor instance is returned, so callers must handle null.
             string ret = null;
             foreach (ManagementObject mo in moc)

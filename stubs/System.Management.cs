@@ -28,7 +28,7 @@ namespace System.Management
         public object GetPropertyValue(string name) { return this[name]; }
     }
 
-    public class ManagementObjectCollection : List<ManagementObject> { }
+    public class ManagementObjectCollection : List<ManagementObject>, IDisposable { public void Dispose() { } }
 
     public class ManagementObjectSearcher
     {
